@@ -413,20 +413,19 @@ namespace LsnHpr {
         
         private void xiayishou_MouseLeftButtonUp(object sender, System.EventArgs e) {
             this.shangyishou.IsEnabled = true;
-            bool gs = true;
-            bool gs2 = false;
+            bool foundCurrent = false;
             System.Collections.Generic.IEnumerator<string> enumerator = default(global::System.Collections.Generic.IEnumerator<string>);
             try {
                 enumerator = global::Microsoft.VisualBasic.FileIO.FileSystem.GetFiles(("D:\\班级资料\\听力\\" + this.吗.Content)).GetEnumerator();
                 while (enumerator.MoveNext()) {
                     string item = enumerator.Current;
-                    if (gs2) {
+                    if (foundCurrent) {
                         this.yaobofangdewenjian.Text = global::System.IO.Path.GetFileName(item);
-                        gs2 = false;
+                        foundCurrent = false;
                         break;
                     }
                     if ((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.IO.Path.GetFileName(item), this.yaobofangdewenjian.Text, false) == 0)) {
-                        gs2 = true;
+                        foundCurrent = true;
                     }
                 }
             }
@@ -435,7 +434,7 @@ namespace LsnHpr {
                     enumerator.Dispose();
                 }
             }
-            if (gs2) {
+            if (foundCurrent) {
                 this.xiayishou.IsEnabled = false;
             }
         }
