@@ -4,9 +4,9 @@ namespace LsnHpr {
     [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector {
         public string choose;
-        public int aa;
-        public int bb;
-        public bool oktm;
+        public int dragX;
+        public int dragY;
+        public bool dragging;
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.Runtime.CompilerServices.AccessedThroughPropertyAttribute("吗")]
@@ -120,7 +120,7 @@ namespace LsnHpr {
         
         public MainWindow() {
             this.Loaded += new System.Windows.RoutedEventHandler(MainWindow_Loaded);
-            oktm = false;
+            dragging = false;
             this.InitializeComponent();
         }
 
@@ -459,24 +459,24 @@ namespace LsnHpr {
         }
         
         private void 吗_MouseleftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e) {
-            this.aa = ((int)(global::System.Math.Round(global::System.Windows.Input.Mouse.GetPosition(this).X)));
-            this.bb = ((int)(global::System.Math.Round(global::System.Windows.Input.Mouse.GetPosition(this).Y)));
-            this.oktm = true;
+            this.dragX = ((int)(global::System.Math.Round(global::System.Windows.Input.Mouse.GetPosition(this).X)));
+            this.dragY = ((int)(global::System.Math.Round(global::System.Windows.Input.Mouse.GetPosition(this).Y)));
+            this.dragging = true;
         }
         
         private void 吗_MouseleftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e) {
-            this.oktm = false;
+            this.dragging = false;
         }
         
         private void 吗_MouseMove(object sender, System.Windows.Input.MouseEventArgs e) {
-            if (this.oktm) {
-                this.Left = (this.Left + (global::System.Windows.Input.Mouse.GetPosition(this).X - this.aa));
-                this.Top = (this.Top + (global::System.Windows.Input.Mouse.GetPosition(this).Y - this.bb));
+            if (this.dragging) {
+                this.Left = (this.Left + (global::System.Windows.Input.Mouse.GetPosition(this).X - this.dragX));
+                this.Top = (this.Top + (global::System.Windows.Input.Mouse.GetPosition(this).Y - this.dragY));
             }
         }
         
         private void 吗_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
-            this.oktm = false;
+            this.dragging = false;
         }
         
         private void webb_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e) {
