@@ -310,7 +310,7 @@ namespace LsnHpr {
                     label.HorizontalContentAlignment = this.examplelabel.HorizontalContentAlignment;
                     label.VerticalContentAlignment = this.examplelabel.VerticalContentAlignment;
                     this.putbox.Children.Add(label);
-                    label.MouseLeftButtonUp += new global::System.Windows.Input.MouseButtonEventHandler(this.lbclc);
+                    label.MouseLeftButtonUp += new global::System.Windows.Input.MouseButtonEventHandler(this.tile_MouseLeftButtonUp);
                 }
             }
             finally {
@@ -320,21 +320,21 @@ namespace LsnHpr {
             }
         }
         
-        private void lbclc(object sender, System.EventArgs e) {
+        private void tile_MouseLeftButtonUp(object sender, System.EventArgs e) {
             this.choose = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "content", new object[0], null, null, null));
             this.吗.Content = global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "content", new object[0], null, null, null);
             this.putbox.Visibility = System.Windows.Visibility.Collapsed;
             this.startbox.Visibility = System.Windows.Visibility.Visible;
-            System.DateTime timevlaue = default(global::System.DateTime);
-            string name = null;
+            System.DateTime latestAccess = default(global::System.DateTime);
+            string latestName = null;
             System.Collections.Generic.IEnumerator<string> enumerator = default(global::System.Collections.Generic.IEnumerator<string>);
             try {
                 enumerator = global::Microsoft.VisualBasic.FileIO.FileSystem.GetFiles(("D:\\班级资料\\听力\\" + global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "content", new object[0], null, null, null))).GetEnumerator();
                 while (enumerator.MoveNext()) {
                     string item = enumerator.Current;
-                    if ((global::System.DateTime.Compare(timevlaue, global::System.IO.File.GetLastAccessTime(item)) < 0)) {
-                        timevlaue = global::System.IO.File.GetLastAccessTime(item);
-                        name = global::System.IO.Path.GetFileName(item);
+                    if ((global::System.DateTime.Compare(latestAccess, global::System.IO.File.GetLastAccessTime(item)) < 0)) {
+                        latestAccess = global::System.IO.File.GetLastAccessTime(item);
+                        latestName = global::System.IO.Path.GetFileName(item);
                     }
                 }
             }
@@ -343,22 +343,22 @@ namespace LsnHpr {
                     enumerator.Dispose();
                 }
             }
-            int gs = 0;
-            string Name2 = null;
-            string Name3 = null;
+            int stage = 0;
+            string nextName = null;
+            string currentName = null;
             System.Collections.Generic.IEnumerator<string> enumerator2 = default(global::System.Collections.Generic.IEnumerator<string>);
             try {
                 enumerator2 = global::Microsoft.VisualBasic.FileIO.FileSystem.GetFiles(("D:\\班级资料\\听力\\" + global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "content", new object[0], null, null, null))).GetEnumerator();
                 while (enumerator2.MoveNext()) {
                     string item = enumerator2.Current;
-                    if ((gs == 1)) {
-                        Name2 = global::System.IO.Path.GetFileName(item);
-                        gs = 2;
+                    if ((stage == 1)) {
+                        nextName = global::System.IO.Path.GetFileName(item);
+                        stage = 2;
                         break;
                     }
-                    if ((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.IO.Path.GetFileName(item), name, false) == 0)) {
-                        Name3 = global::System.IO.Path.GetFileName(item);
-                        gs = 1;
+                    if ((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.IO.Path.GetFileName(item), latestName, false) == 0)) {
+                        currentName = global::System.IO.Path.GetFileName(item);
+                        stage = 1;
                     }
                 }
             }
@@ -367,11 +367,11 @@ namespace LsnHpr {
                     enumerator2.Dispose();
                 }
             }
-            if ((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Name2, "", false) == 0)) {
-                this.yaobofangdewenjian.Text = Name3;
+            if ((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(nextName, "", false) == 0)) {
+                this.yaobofangdewenjian.Text = currentName;
             }
             else {
-                this.yaobofangdewenjian.Text = Name2;
+                this.yaobofangdewenjian.Text = nextName;
             }
         }
         
