@@ -377,7 +377,7 @@ namespace LsnHpr {
         
         private void shangyishou_MouseLeftButtonUp(object sender, System.EventArgs e) {
             this.xiayishou.IsEnabled = true;
-            string lastname = null;
+            string previousName = null;
             int i = 0;
             System.Collections.Generic.IEnumerator<string> enumerator = default(global::System.Collections.Generic.IEnumerator<string>);
             try {
@@ -386,7 +386,7 @@ namespace LsnHpr {
                     string item = enumerator.Current;
                     i = (i + 1);
                     if ((i == 1)) {
-                        lastname = global::System.IO.Path.GetFileName(item);
+                        previousName = global::System.IO.Path.GetFileName(item);
                     }
                     if (((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.IO.Path.GetFileName(item), this.yaobofangdewenjian.Text, false) == 0) 
                                 && (i == 1))) {
@@ -396,10 +396,10 @@ namespace LsnHpr {
                     else {
                         if ((i > 1)) {
                             if ((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.IO.Path.GetFileName(item), this.yaobofangdewenjian.Text, false) == 0)) {
-                                this.yaobofangdewenjian.Text = lastname;
+                                this.yaobofangdewenjian.Text = previousName;
                                 break;
                             }
-                            lastname = global::System.IO.Path.GetFileName(item);
+                            previousName = global::System.IO.Path.GetFileName(item);
                         }
                     }
                 }
